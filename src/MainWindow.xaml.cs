@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+
+namespace WpfApp2
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+            for (int i = 1; i <= 40; i++)
+            {
+                dropdown.Items.Add(i);
+            }
+        }
+
+
+
+        public static int stock = 0;
+        /// <summary>
+        /// Holds the accepted days; a day already listed here is rejected.
+        /// </summary>
+        public static List<int> days = new List<int>();
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            int elkeszitettAngyalka = Convert.ToInt32(elkeszitett.Text);
+            int eladttAngyalka = Convert.ToInt32(eladott.Text);
+            // The items are 1 to 40 in order, so index plus one is the day number.
+            int nap = dropdown.SelectedIndex+1;
+            if (elkeszitettAngyalka<0 || eladttAngyalka < 0)
+            {
+                MessageBox.Show("Negatív számot nem adhat meg!");
+                return;
+            }
+            else
+            {
+               
+                // Made figures are added before the check so a day's sales may use that day's
+                // production; both rejection branches subtract them again.
+                stock += elkeszitettAngyalka;
+                if (!days.Contains(nap) && eladttAngyalka <= stock)
+                {
+                    stock -= eladttAngyalka;
+                    string result = $"{nap}.nap    +{elkeszitettAngyalka}     -{eladttAngyalka}     ={stock}";
+                    days.Add(nap);
+                    lista.Items.Add(result);
+                }
+                else
+                {
+                    // When a day is both repeated and oversold, only the oversold message is
+                    // shown.
+                    if (eladttAngyalka>stock)
+                    {
+                        MessageBox.Show("Túl sok az eladott angyalka!");
+                        stock-=elkeszitettAngyalka;
+                    }
+                    else
+                    {
+                        MessageBox.Show("Ezt a napot már hozzáadtad!");
+                        stock-=elkeszitettAngyalka;
+                    }
+                    
+                }
+            }
+            
+        }
+
+    
+    }
+}
