@@ -31,10 +31,18 @@ namespace WpfApp2
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            int elkeszitettAngyalka = Convert.ToInt32(elkeszitett.Text);
-            int eladttAngyalka = Convert.ToInt32(eladott.Text);
+            if (!int.TryParse(elkeszitett.Text, out int elkeszitettAngyalka) || !int.TryParse(eladott.Text, out int eladttAngyalka))
+            {
+                MessageBox.Show("Csak egész számot adhat meg!");
+                return;
+            }
             // The items are 1 to 40 in order, so index plus one is the day number.
             int nap = dropdown.SelectedIndex+1;
+            if (nap == 0)
+            {
+                MessageBox.Show("Válassza ki a napot!");
+                return;
+            }
             if (elkeszitettAngyalka<0 || eladttAngyalka < 0)
             {
                 MessageBox.Show("Negatív számot nem adhat meg!");
