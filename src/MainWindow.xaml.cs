@@ -31,7 +31,7 @@ namespace WpfApp2
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            if (!int.TryParse(elkeszitett.Text, out int elkeszitettAngyalka) || !int.TryParse(eladott.Text, out int eladttAngyalka))
+            if (!int.TryParse(elkeszitett.Text, out int elkeszitettAngyalka) || !int.TryParse(eladott.Text, out int eladottAngyalka))
             {
                 MessageBox.Show("Csak egész számot adhat meg!");
                 return;
@@ -43,7 +43,7 @@ namespace WpfApp2
                 MessageBox.Show("Válassza ki a napot!");
                 return;
             }
-            if (elkeszitettAngyalka<0 || eladttAngyalka < 0)
+            if (elkeszitettAngyalka<0 || eladottAngyalka < 0)
             {
                 MessageBox.Show("Negatív számot nem adhat meg!");
                 return;
@@ -54,10 +54,10 @@ namespace WpfApp2
                 // Made figures are added before the check so a day's sales may use that day's
                 // production; both rejection branches subtract them again.
                 stock += elkeszitettAngyalka;
-                if (!days.Contains(nap) && eladttAngyalka <= stock)
+                if (!days.Contains(nap) && eladottAngyalka <= stock)
                 {
-                    stock -= eladttAngyalka;
-                    string result = $"{nap}.nap    +{elkeszitettAngyalka}     -{eladttAngyalka}     ={stock}";
+                    stock -= eladottAngyalka;
+                    string result = $"{nap}.nap    +{elkeszitettAngyalka}     -{eladottAngyalka}     ={stock}";
                     days.Add(nap);
                     lista.Items.Add(result);
                 }
@@ -65,7 +65,7 @@ namespace WpfApp2
                 {
                     // When a day is both repeated and oversold, only the oversold message is
                     // shown.
-                    if (eladttAngyalka>stock)
+                    if (eladottAngyalka>stock)
                     {
                         MessageBox.Show("Túl sok az eladott angyalka!");
                         stock-=elkeszitettAngyalka;
